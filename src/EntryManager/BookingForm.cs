@@ -340,7 +340,7 @@ namespace EntryManager
 						}
 						if (folderRadioButton.Checked == true)
 						{
-							jobListView.Items[interval].SubItems.Add(BookingDefaults.FolderType);
+							jobListView.Items[interval].SubItems.Add(BookingDefaults.Selection);
 						}
 						else
 						{
@@ -383,7 +383,7 @@ namespace EntryManager
 			printer = printerComboBox.Text;
 			if (folderRadioButton.Checked == true)
 			{
-				type = BookingDefaults.FolderType;
+				type = BookingDefaults.Selection;
 			}
 			else
 			{

@@ -233,7 +233,7 @@ namespace EntryManager
 					else selectedUrls = selectedUrls + StringTable.GetString65() + itemList.Items[index].Text;
 				}
 			}
-			BookingDefaults.aor = selectedUrls;
+			BookingDefaults.Selection = selectedUrls;
 			Close(); //終了
 		}
 
