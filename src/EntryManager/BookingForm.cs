@@ -487,13 +487,17 @@ namespace EntryManager
 				int hour1 = Convert.ToInt32(hourTextBox.Text);
 				int minute1 = Convert.ToInt32(minuteTextBox.Text);
 				// This converts to a 24-hour value. A PM hour gets 12 added unless it is 12, so 3
-				// PM becomes 15.
+				// PM becomes 15, and 12 AM becomes 0.
 				if (meridiemComboBox.Text == StringTable.GetString186())
 				{
 					if (hour1 != 12)
 					{
 						hour1 = hour1 + 12;
 					}
+				}
+				else if (hour1 == 12)
+				{
+					hour1 = 0;
 				}
 
 				int hour2 = DateTime.Now.Hour;
