@@ -24,5 +24,14 @@ namespace Program.Tests {
                 Assert.Equal(0, shown);
             }
         }
+
+        [Fact]
+        public void MainWindowOpensEachTool() {
+            using (var main = Ui.Show(new MainForm())) {
+                Assert.Equal(1, Ui.OnForm<BookingForm>(f => f.Close(), () => Ui.Get<Button>(main, "schedulerButton").PerformClick()));
+                Assert.Equal(1, Ui.OnForm<EntryForm>(f => f.Close(), () => Ui.Get<Button>(main, "entriesButton").PerformClick()));
+                Assert.Equal(1, Ui.OnForm<HistoryForm>(f => f.Close(), () => Ui.Get<Button>(main, "historyButton").PerformClick()));
+            }
+        }
     }
 }
