@@ -12,6 +12,14 @@ namespace EntryManager {
             InitializeComponent();
         }
 
+        protected override void SetVisibleCore(bool value) {
+            base.SetVisibleCore(value);
+            // Mono maps and draws a window only while its events are handled, and Program.Main
+            // blocks in Validator.Validate right after Show and Update.
+            if (value)
+                Application.DoEvents();
+        }
+
         protected override void Dispose(bool disposing) {
             if (disposing && (this.components != null)) {
                 this.components.Dispose();
