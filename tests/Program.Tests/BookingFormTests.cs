@@ -70,6 +70,8 @@ namespace Program.Tests {
                 Ui.Get<TextBox>(form, "folderTextBox").Text = "/data/in";
                 Ui.Get<RadioButton>(form, "multiplePrinterRadioButton").Checked = true;
                 var printers = Ui.Get<CheckedListBox>(form, "printerCheckedListBox");
+                // Load lists this machine's printers and checks its default one; the job takes only P1 and P2.
+                printers.Items.Clear();
                 printers.Items.Add("P1", true);
                 printers.Items.Add("P2", true);
                 Time(form, DateTime.Today.AddDays(2), "10", "30", StringTable.GetString188());
