@@ -287,7 +287,7 @@ namespace EntryManager
 		}
 		private void AddJobButton_Click(object sender, EventArgs e)
 		{
-			if (folderTextBox.Text.Length == 0 & fileTextBox.Text.Length == 0)
+			if (folderRadioButton.Checked ? folderTextBox.Text.Length == 0 : fileTextBox.Text.Length == 0)
 			{
 				MessageBox.Show
 					(StringTable.GetString472(),					

@@ -97,6 +97,11 @@ namespace Program.Tests {
                     Time(form, DateTime.Now, time[0], time[1], time[2]);
                     Assert.Equal(new[] { StringTable.GetString474() }, Ui.Messages(DialogResult.OK, () => Add(form)));
                 }
+                // A file was picked, but the folder option is chosen again with its box empty.
+                FileJob(form, "/data/a.pdf");
+                Ui.Get<TextBox>(form, "folderTextBox").Text = string.Empty;
+                Ui.Get<RadioButton>(form, "folderRadioButton").Checked = true;
+                Assert.Equal(new[] { StringTable.GetString472() }, Ui.Messages(DialogResult.OK, () => Add(form)));
                 Assert.Empty(jobs.Items);
 
                 FileJob(form, "/data/a.pdf");
