@@ -4,6 +4,7 @@ using System.ComponentModel;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -380,7 +381,14 @@ namespace EntryManager
 
 			date = datePicker.Text;
 			time = hourTextBox.Text + StringTable.GetString189() + minuteTextBox.Text + StringTable.GetString59() + meridiemComboBox.Text;
-			printer = printerComboBox.Text;
+			if (singlePrinterRadioButton.Checked == true)
+			{
+				printer = printerComboBox.Text;
+			}
+			else
+			{
+				printer = string.Join(StringTable.GetString193(), printerCheckedListBox.CheckedItems.Cast<object>());
+			}
 			if (folderRadioButton.Checked == true)
 			{
 				type = BookingDefaults.Selection;

@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using System.Drawing;
 using System.Drawing.Printing;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using App.Text;
 
@@ -191,8 +192,8 @@ namespace EntryManager {
 
         /// <summary>
         /// An entry counts as a duplicate only when source, selection, printer and output all match
-        /// one row. The printer compared is always the combo box text. An empty list always counts
-        /// as new.
+        /// one row. The printer compared is the combo box text, or the checked printers joined as
+        /// Add joins them. An empty list always counts as new.
         /// </summary>
         private bool IsNewEntry() {
             var isNew = true;
@@ -204,7 +205,7 @@ namespace EntryManager {
                 for (int i = 0; i < entryList.Items.Count; i++) {
                     source = sourceTextBox.Text;
                     selection = BookingDefaults.Selection;
-                    printer = printerComboBox.Text;
+                    printer = singlePrinterRadio.Checked ? printerComboBox.Text : string.Join(StringTable.GetString193(), printerCheckedList.CheckedItems.Cast<object>());
                     if (outputFolderRadio.Checked == true)
                         output = outputTextBox.Text;
                     else

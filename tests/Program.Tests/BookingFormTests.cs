@@ -80,6 +80,7 @@ namespace Program.Tests {
                 Assert.Equal("/data/in", row[0]);
                 Assert.Equal("P1" + StringTable.GetString193() + "P2", row[3]);
                 Assert.Equal("selection", row[4]);
+                Assert.Equal(new[] { StringTable.GetString446() }, Ui.Messages(DialogResult.OK, () => Add(form)));
             }
         }
 
