@@ -218,7 +218,8 @@ namespace EntryManager
 						// A separator line or an empty list starts a new record. The first
 						// non-empty line after it becomes the row, and later lines become its
 						// sub-items, so five lines and a separator load as one row of five
-						// columns. Empty lines are skipped.
+						// columns. Empty lines are skipped only before a row starts; after it
+						// they are empty columns.
 						if (line == StringTable.GetString190() | jobListView.Items.Count == 0)
 						{
 							// declare variables
@@ -228,7 +229,7 @@ namespace EntryManager
 
 						if (line != StringTable.GetString190())
 						{
-							if (line.Length > 0)
+							if (line.Length > 0 || myCounter > 0)
 							{
 								if (myCounter == 0)
 								{

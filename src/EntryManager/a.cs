@@ -98,9 +98,10 @@ namespace EntryManager {
                 string line;
                 using (var reader = new StreamReader(AppPaths.DataDirectory + StringTable.GetString191())) {
                     while ((line = reader.ReadLine()) != null) {
-                        // The data file holds one entry as up to four non-empty lines followed by
+                        // The data file holds one entry as four lines followed by
                         // a separator line. A separator, or the very first line read, starts a new
-                        // item. Empty lines are skipped without advancing the field. For example,
+                        // item. Empty lines before an item's first field are skipped; later ones
+                        // are empty fields. For example,
                         // the lines A, B, C, D and a separator give one row with text A and
                         // sub-items B, C and D. A missing or unreadable file is swallowed, so the
                         // list just stays empty.
@@ -109,7 +110,7 @@ namespace EntryManager {
                             fieldIndex = 0;
                         }
                         if (line != StringTable.GetString190()) {
-                            if (line.Length > 0) {
+                            if (line.Length > 0 || fieldIndex > 0) {
                                 if (fieldIndex == 0)
                                     entryList.Items.Add(line);
                                 else

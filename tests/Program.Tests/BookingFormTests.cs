@@ -59,8 +59,16 @@ namespace Program.Tests {
                 Assert.Equal(new[] { row }, Ui.Rows(Ui.Get<ListView>(form, "jobListView")));
             }
             Assert.Equal(row.Concat(new[] { StringTable.GetString190() }), Ui.Lines(sessionFile));
-            using (var form = Ui.Show(new BookingForm()))
+            string[][] rows;
+            using (var form = Ui.Show(new BookingForm())) {
                 Assert.Equal(new[] { row }, Ui.Rows(Ui.Get<ListView>(form, "jobListView")));
+                // A file with no extension leaves the type column empty.
+                FileJob(form, "/data/notes");
+                Add(form);
+                rows = Ui.Rows(Ui.Get<ListView>(form, "jobListView"));
+            }
+            using (var form = Ui.Show(new BookingForm()))
+                Assert.Equal(rows, Ui.Rows(Ui.Get<ListView>(form, "jobListView")));
         }
 
         [Fact]

@@ -59,6 +59,7 @@ namespace Program.Tests {
 
         [Fact]
         public void SeveralPrintersAreJoinedAndNoOutputIsStoredAsSuch() {
+            string[][] rows;
             using (var form = Ui.Show(new EntryForm())) {
                 Fill(form, "/data/in", null);
                 Choose(form);
@@ -70,7 +71,15 @@ namespace Program.Tests {
                 var row = Ui.Row(Ui.Get<ListView>(form, "entryList").Items[0]);
                 Assert.Equal("P1" + StringTable.GetString193() + "P2", row[2]);
                 Assert.Equal(StringTable.GetString105(), row[3]);
+                // With no printer checked the printer column is empty.
+                Ui.Get<TextBox>(form, "sourceTextBox").Text = "/data/b";
+                printers.SetItemChecked(0, false);
+                printers.SetItemChecked(1, false);
+                Add(form);
+                rows = Ui.Rows(Ui.Get<ListView>(form, "entryList"));
             }
+            using (var form = Ui.Show(new EntryForm()))
+                Assert.Equal(rows, Ui.Rows(Ui.Get<ListView>(form, "entryList")));
         }
 
         [Fact]
