@@ -276,6 +276,7 @@ namespace EntryManager
 				folderTextBox.Text = folderBrowserDialog.SelectedPath;
 				SelectionForm bcfg = new SelectionForm();
 				bcfg.ShowDialog();
+				bcfg.Dispose();
 			}
 		}
 		private void BrowseFileButton_Click(object sender, EventArgs e)

@@ -63,6 +63,7 @@ namespace EntryManager {
         private void EditSelectionButton_Click(object sender, EventArgs e) { //edit
             SelectionForm selectionForm = new SelectionForm();
             selectionForm.ShowDialog();
+            selectionForm.Dispose();
 
             selectionTextBox.Text = StringTable.GetString3();
             // The selection form is modal, so this rebuild runs only after it closes. The text box
