@@ -743,6 +743,8 @@ namespace EntryManager {
                     } catch (Exception ex) {
                         MessageBox.Show(ex.ToString(), StringTable.GetString470(), MessageBoxButtons.OK, MessageBoxIcon.Hand);
                     }
+                    // Keeps the mutex from being collected, and so released, while the program runs.
+                    GC.KeepAlive(mutex);
                 }
             }
         }
