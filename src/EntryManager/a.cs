@@ -99,13 +99,12 @@ namespace EntryManager {
                 string line;
                 using (var reader = new StreamReader(AppPaths.DataDirectory + StringTable.GetString191())) {
                     while ((line = reader.ReadLine()) != null) {
-                        // The data file holds one entry as four lines followed by
-                        // a separator line. A separator, or the very first line read, starts a new
-                        // item. Empty lines before an item's first field are skipped; later ones
-                        // are empty fields. For example,
-                        // the lines A, B, C, D and a separator give one row with text A and
-                        // sub-items B, C and D. A missing or unreadable file is swallowed, so the
-                        // list just stays empty.
+                        // The data file holds one entry as four lines followed by a separator
+                        // line. A separator, or the very first line read, starts a new item. Empty
+                        // lines before an item's first field are skipped; later ones are empty
+                        // fields. For example, the lines A, B, C, D and a separator give one row
+                        // with text A and sub-items B, C and D. A missing or unreadable file is
+                        // swallowed, so the list just stays empty.
                         if (line == StringTable.GetString190() || entryList.Items.Count == 0) {
                             itemIndex = entryList.Items.Count;
                             fieldIndex = 0;
