@@ -9,9 +9,5 @@ namespace EntryManager {
         public static string DataDirectory {
             get { return Application.StartupPath; }
         }
-
-        public static string DataPath {
-            get { return DataDirectory; }
-        }
     }
 }

@@ -16,7 +16,7 @@ namespace EntryManager
 {
 	/// <summary>
 	/// This dialog schedules print jobs, checks each one against the clock and the existing rows,
-	/// and mirrors the list in a session file under AppPaths.DataPath.
+	/// and mirrors the list in a session file under AppPaths.DataDirectory.
 	/// </summary>
 	public class BookingForm : Form
 	{
@@ -210,7 +210,7 @@ namespace EntryManager
 				// Any failure while reading, such as a missing session file, is swallowed. The
 				// list keeps whatever rows were read before the failure.
 				using (StreamReader file = new StreamReader
-					(AppPaths.DataPath + StringTable.GetString185()))
+					(AppPaths.DataDirectory + StringTable.GetString185()))
 				{
 					// Read session from TXT file
 					while ((line = file.ReadLine()) != null)
@@ -419,7 +419,7 @@ namespace EntryManager
 		private void WriteSessionToTXT(int interval)
 		{
 			using (StreamWriter _file = new StreamWriter
-				(AppPaths.DataPath + StringTable.GetString185(), true))
+				(AppPaths.DataDirectory + StringTable.GetString185(), true))
 			{
 				// The lines go in column order (path, date, time, printer, type), then a
 				// separator. The load loop depends on this order, and the file is opened for
@@ -451,7 +451,7 @@ namespace EntryManager
 					_builder = _builder.Append(_item.SubItems[4].Text + StringTable.GetString183());
 					_builder = _builder.Append(StringTable.GetString184());
 				}
-				File.WriteAllText(AppPaths.DataPath + StringTable.GetString185(), _builder.ToString());
+				File.WriteAllText(AppPaths.DataDirectory + StringTable.GetString185(), _builder.ToString());
 			}
 		}
 		private void CloseButton_Click(object sender, EventArgs e)
@@ -469,7 +469,7 @@ namespace EntryManager
 				{
 					jobListView.Items.Clear();
 					// The list and the session file are cleared together so they stay in step.
-					File.Delete(AppPaths.DataPath + StringTable.GetString185());
+					File.Delete(AppPaths.DataDirectory + StringTable.GetString185());
 				}
 			}
 		}

@@ -8,7 +8,7 @@ using Xunit;
 
 namespace Program.Tests {
     public class BookingFormTests : IDisposable {
-        readonly string sessionFile = AppPaths.DataPath + StringTable.GetString185();
+        readonly string sessionFile = AppPaths.DataDirectory + StringTable.GetString185();
 
         public BookingFormTests() {
             File.Delete(sessionFile);
