@@ -11,6 +11,6 @@ namespace EntryManager {
         /// <summary>
         /// Set by MainForm once it has loaded. SelectionForm.OnItemChecked does nothing until then.
         /// </summary>
-        public static bool aoq;
+        public static bool MainFormLoaded;
     }
 }

@@ -17,7 +17,7 @@ namespace EntryManager {
         }
 
         private void MainForm_Load(object sender, EventArgs e) {
-            BookingDefaults.aoq = true;
+            BookingDefaults.MainFormLoaded = true;
         }
 
         private void SchedulerButton_Click(object sender, EventArgs e) {

@@ -38,8 +38,9 @@ namespace EntryManager
 		{
 			try
 			{
-				// Nothing happens until BookingDefaults.aoq is true. Any exception is swallowed.
-				if (BookingDefaults.aoq) //処理完了前はさせない
+				// Nothing happens until BookingDefaults.MainFormLoaded is true. Any exception is
+				// swallowed.
+				if (BookingDefaults.MainFormLoaded) //処理完了前はさせない
 				{
 					string checkedText;
 					checkedText = e.Item.Checked.ToString();

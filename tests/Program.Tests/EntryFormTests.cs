@@ -13,7 +13,7 @@ namespace Program.Tests {
         public EntryFormTests() {
             File.Delete(dataFile);
             BookingDefaults.Selection = string.Empty;
-            BookingDefaults.aoq = true;
+            BookingDefaults.MainFormLoaded = true;
         }
 
         public void Dispose() {

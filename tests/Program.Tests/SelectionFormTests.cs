@@ -7,7 +7,7 @@ using Xunit;
 namespace Program.Tests {
     public class SelectionFormTests {
         public SelectionFormTests() {
-            BookingDefaults.aoq = true;
+            BookingDefaults.MainFormLoaded = true;
         }
 
         static string[] Type(SelectionForm form, string text) {

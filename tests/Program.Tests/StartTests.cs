@@ -8,9 +8,9 @@ namespace Program.Tests {
     public class StartTests {
         [Fact]
         public void MainWithArgumentShowsMainWindowAndReturnsWhenItCloses() {
-            BookingDefaults.aoq = false;
+            BookingDefaults.MainFormLoaded = false;
             bool readyWhenShown = false;
-            int shown = Ui.OnForm<MainForm>(f => { readyWhenShown = BookingDefaults.aoq; f.Close(); }, () => Ui.Main("x"));
+            int shown = Ui.OnForm<MainForm>(f => { readyWhenShown = BookingDefaults.MainFormLoaded; f.Close(); }, () => Ui.Main("x"));
             Assert.Equal(1, shown);
             Assert.True(readyWhenShown);
         }
