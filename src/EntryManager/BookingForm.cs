@@ -104,7 +104,7 @@ namespace EntryManager
 		{
 			InitializeComponent();
 		}
-		private void Form2_Load(object sender, EventArgs e)
+		private void BookingForm_Load(object sender, EventArgs e)
 		{
 			try
 			{
@@ -533,7 +533,7 @@ namespace EntryManager
 			return true;
 		}
 
-		private void KeyPressed(object sender, KeyPressEventArgs e)
+		private void HourTextBox_KeyPress(object sender, KeyPressEventArgs e)
 		{
 
 			char chars = e.KeyChar;
@@ -577,7 +577,7 @@ namespace EntryManager
 			Close();
 		}
 
-		private void Form2_MouseDown(object sender, MouseEventArgs e)
+		private void BookingForm_MouseDown(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -586,7 +586,7 @@ namespace EntryManager
 			}
 		}
 
-		private void Form2_MouseMove(object sender, MouseEventArgs e)
+		private void BookingForm_MouseMove(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -604,7 +604,7 @@ namespace EntryManager
 			}
 		}
 
-		private void Form2_MouseUp(object sender, MouseEventArgs e)
+		private void BookingForm_MouseUp(object sender, MouseEventArgs e)
 		{
 			if (e.Button == MouseButtons.Left)
 			{
@@ -781,7 +781,7 @@ namespace EntryManager
 			// hourTextBox
 			resources.ApplyResources(hourTextBox, StringTable.GetString479());
 			hourTextBox.Name = StringTable.GetString479();
-			hourTextBox.KeyPress += new KeyPressEventHandler(KeyPressed);
+			hourTextBox.KeyPress += new KeyPressEventHandler(HourTextBox_KeyPress);
 			// minuteTextBox
 			resources.ApplyResources(minuteTextBox, StringTable.GetString480());
 			minuteTextBox.Name = StringTable.GetString480();
@@ -891,10 +891,10 @@ namespace EntryManager
 			ShowInTaskbar = false;
 			SizeGripStyle = SizeGripStyle.Hide;
 			TransparencyKey = Color.Gray;
-			Load += new EventHandler(Form2_Load);
-			MouseDown += new MouseEventHandler(Form2_MouseDown);
-			MouseMove += new MouseEventHandler(Form2_MouseMove);
-			MouseUp += new MouseEventHandler(Form2_MouseUp);
+			Load += new EventHandler(BookingForm_Load);
+			MouseDown += new MouseEventHandler(BookingForm_MouseDown);
+			MouseMove += new MouseEventHandler(BookingForm_MouseMove);
+			MouseUp += new MouseEventHandler(BookingForm_MouseUp);
 			fileGroupBox.ResumeLayout(false);
 			fileGroupBox.PerformLayout();
 			folderGroupBox.ResumeLayout(false);
