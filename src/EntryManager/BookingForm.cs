@@ -128,16 +128,16 @@ namespace EntryManager
 			if (now.Hour >= 12)
 			{
 				
-				int num;
+				int hour;
 				if (now.Hour > 12)
 				{
-					num = now.Hour - 12;
+					hour = now.Hour - 12;
 				}
 				else
 				{
-					num = now.Hour;
+					hour = now.Hour;
 				}
-				hourTextBox.Text = num.ToString();
+				hourTextBox.Text = hour.ToString();
 				meridiemComboBox.Text = StringTable.GetString186();
 			}
 			else
@@ -204,8 +204,8 @@ namespace EntryManager
 			try
 			{
 				// declare variables
-				int interval = 0;
-				int myCounter = 0;
+				int itemIndex = 0;
+				int fieldIndex = 0;
 				string line;
 				// Any failure while reading, such as a missing session file, is swallowed. The
 				// list keeps whatever rows were read before the failure.
@@ -222,24 +222,23 @@ namespace EntryManager
 						// they are empty columns.
 						if (line == StringTable.GetString190() | jobListView.Items.Count == 0)
 						{
-							// declare variables
-							interval = jobListView.Items.Count;
-							myCounter = 0;
+							itemIndex = jobListView.Items.Count;
+							fieldIndex = 0;
 						}
 
 						if (line != StringTable.GetString190())
 						{
-							if (line.Length > 0 || myCounter > 0)
+							if (line.Length > 0 || fieldIndex > 0)
 							{
-								if (myCounter == 0)
+								if (fieldIndex == 0)
 								{
 									jobListView.Items.Add(line);
 								}
 								else
 								{
-									jobListView.Items[interval].SubItems.Add(line);
+									jobListView.Items[itemIndex].SubItems.Add(line);
 								}
-								myCounter++;
+								fieldIndex++;
 							}
 						}
 					}
@@ -274,9 +273,9 @@ namespace EntryManager
 			if (folderBrowserDialog.ShowDialog() == DialogResult.OK)
 			{
 				folderTextBox.Text = folderBrowserDialog.SelectedPath;
-				SelectionForm bcfg = new SelectionForm();
-				bcfg.ShowDialog();
-				bcfg.Dispose();
+				SelectionForm selectionForm = new SelectionForm();
+				selectionForm.ShowDialog();
+				selectionForm.Dispose();
 			}
 		}
 		private void BrowseFileButton_Click(object sender, EventArgs e)
@@ -305,7 +304,7 @@ namespace EntryManager
 					if (DuplicateValidating() == true)
 					{
 						// The count is taken before Add, so it is the index of the new row.
-						int interval = jobListView.Items.Count;
+						int index = jobListView.Items.Count;
 
 						if (folderRadioButton.Checked == true)
 						{
@@ -317,43 +316,43 @@ namespace EntryManager
 						}
 						// The sub-items are added in the same order as the columns and the session
 						// file.
-						jobListView.Items[interval].SubItems.Add(datePicker.Text);
-						jobListView.Items[interval].SubItems.Add(
+						jobListView.Items[index].SubItems.Add(datePicker.Text);
+						jobListView.Items[index].SubItems.Add(
 							hourTextBox.Text + StringTable.GetString189() + minuteTextBox.Text + StringTable.GetString59() + meridiemComboBox.Text);
 						if (singlePrinterRadioButton.Checked == true)
 						{
-							jobListView.Items[interval].SubItems.Add(printerComboBox.Text);
+							jobListView.Items[index].SubItems.Add(printerComboBox.Text);
 						}
 						else
 						{
-							string _string = null;
+							string printers = null;
 							// Checked printer names are joined with a separator between them. If
-							// none are checked, _string stays null.
+							// none are checked, printers stays null.
 							for (int i = 0; i < printerCheckedListBox.CheckedItems.Count; i++)
 							{
 								if (i == 0)
 								{
-									_string = printerCheckedListBox.CheckedItems[i].ToString();
+									printers = printerCheckedListBox.CheckedItems[i].ToString();
 								}
 								else
 								{
-									_string = _string + StringTable.GetString193() + printerCheckedListBox.CheckedItems[i].ToString();
+									printers = printers + StringTable.GetString193() + printerCheckedListBox.CheckedItems[i].ToString();
 								}
-							} jobListView.Items[interval].SubItems.Add(_string);
+							} jobListView.Items[index].SubItems.Add(printers);
 						}
 						if (folderRadioButton.Checked == true)
 						{
-							jobListView.Items[interval].SubItems.Add(BookingDefaults.Selection);
+							jobListView.Items[index].SubItems.Add(BookingDefaults.Selection);
 						}
 						else
 						{
 							// Extension includes the leading dot and is empty when the name has
 							// none.
-							FileInfo _file = new FileInfo(fileTextBox.Text);
-							jobListView.Items[interval].SubItems.Add(_file.Extension);
+							FileInfo file = new FileInfo(fileTextBox.Text);
+							jobListView.Items[index].SubItems.Add(file.Extension);
 						}
-						jobListView.EnsureVisible(interval);
-						WriteSessionToTXT(interval);
+						jobListView.EnsureVisible(index);
+						WriteSessionToTXT(index);
 					}
 					else
 					{
@@ -397,8 +396,8 @@ namespace EntryManager
 			}
 			else
 			{
-				FileInfo _file = new FileInfo(fileTextBox.Text);
-				type = _file.Extension;
+				FileInfo file = new FileInfo(fileTextBox.Text);
+				type = file.Extension;
 			}
 			if (jobListView.Items.Count > 0)
 			{
@@ -416,42 +415,42 @@ namespace EntryManager
 			return true;
 		}
 
-		private void WriteSessionToTXT(int interval)
+		private void WriteSessionToTXT(int index)
 		{
-			using (StreamWriter _file = new StreamWriter
+			using (StreamWriter writer = new StreamWriter
 				(AppPaths.DataDirectory + StringTable.GetString185(), true))
 			{
 				// The lines go in column order (path, date, time, printer, type), then a
 				// separator. The load loop depends on this order, and the file is opened for
 				// appending, so earlier records are kept.
-				_file.WriteLine(jobListView.Items[interval].SubItems[0].Text);
-				_file.WriteLine(jobListView.Items[interval].SubItems[1].Text);
-				_file.WriteLine(jobListView.Items[interval].SubItems[2].Text);
-				_file.WriteLine(jobListView.Items[interval].SubItems[3].Text);
-				_file.WriteLine(jobListView.Items[interval].SubItems[4].Text);
-				_file.WriteLine(StringTable.GetString190());
+				writer.WriteLine(jobListView.Items[index].SubItems[0].Text);
+				writer.WriteLine(jobListView.Items[index].SubItems[1].Text);
+				writer.WriteLine(jobListView.Items[index].SubItems[2].Text);
+				writer.WriteLine(jobListView.Items[index].SubItems[3].Text);
+				writer.WriteLine(jobListView.Items[index].SubItems[4].Text);
+				writer.WriteLine(StringTable.GetString190());
 			}
 		}
 		private void DeleteJobButton_Click(object sender, EventArgs e)
 		{
 			if (jobListView.SelectedItems.Count > 0)
 			{
-				foreach (ListViewItem _item in jobListView.SelectedItems)
-					_item.Remove();
+				foreach (ListViewItem item in jobListView.SelectedItems)
+					item.Remove();
 				// The whole file is rebuilt from the remaining rows after a delete. The load loop
 				// reads it line by line, so this text must keep the same
 				// five-fields-then-separator layout.
-				StringBuilder _builder = new StringBuilder();
-				foreach (ListViewItem _item in jobListView.Items)
+				StringBuilder content = new StringBuilder();
+				foreach (ListViewItem item in jobListView.Items)
 				{
-					_builder = _builder.Append(_item.SubItems[0].Text + StringTable.GetString183());
-					_builder = _builder.Append(_item.SubItems[1].Text + StringTable.GetString183());
-					_builder = _builder.Append(_item.SubItems[2].Text + StringTable.GetString183());
-					_builder = _builder.Append(_item.SubItems[3].Text + StringTable.GetString183());
-					_builder = _builder.Append(_item.SubItems[4].Text + StringTable.GetString183());
-					_builder = _builder.Append(StringTable.GetString184());
+					content.Append(item.SubItems[0].Text + StringTable.GetString183());
+					content.Append(item.SubItems[1].Text + StringTable.GetString183());
+					content.Append(item.SubItems[2].Text + StringTable.GetString183());
+					content.Append(item.SubItems[3].Text + StringTable.GetString183());
+					content.Append(item.SubItems[4].Text + StringTable.GetString183());
+					content.Append(StringTable.GetString184());
 				}
-				File.WriteAllText(AppPaths.DataDirectory + StringTable.GetString185(), _builder.ToString());
+				File.WriteAllText(AppPaths.DataDirectory + StringTable.GetString185(), content.ToString());
 			}
 		}
 		private void CloseButton_Click(object sender, EventArgs e)
@@ -494,32 +493,32 @@ namespace EntryManager
 					return false;
 				}
 
-				int hour1 = Convert.ToInt32(hourTextBox.Text);
-				int minute1 = Convert.ToInt32(minuteTextBox.Text);
+				int hour = Convert.ToInt32(hourTextBox.Text);
+				int minute = Convert.ToInt32(minuteTextBox.Text);
 				// This converts to a 24-hour value. A PM hour gets 12 added unless it is 12, so 3
 				// PM becomes 15, and 12 AM becomes 0.
 				if (meridiemComboBox.Text == StringTable.GetString186())
 				{
-					if (hour1 != 12)
+					if (hour != 12)
 					{
-						hour1 = hour1 + 12;
+						hour = hour + 12;
 					}
 				}
-				else if (hour1 == 12)
+				else if (hour == 12)
 				{
-					hour1 = 0;
+					hour = 0;
 				}
 
-				int hour2 = DateTime.Now.Hour;
-				int minute2 = DateTime.Now.Minute;
+				int currentHour = DateTime.Now.Hour;
+				int currentMinute = DateTime.Now.Minute;
 
 				// A time at or before the current minute is rejected. At 15:07, an entry of 3:07
 				// PM fails and 3:08 PM passes.
-				if ((hour1 == hour2) || (hour1 < hour2))
+				if ((hour == currentHour) || (hour < currentHour))
 				{
-					if ((hour1 == hour2 && minute1 <= minute2) ||
-						(hour1 == hour2 && minute1 < minute2) ||
-						(hour1 < hour2))
+					if ((hour == currentHour && minute <= currentMinute) ||
+						(hour == currentHour && minute < currentMinute) ||
+						(hour < currentHour))
 					{
 						MessageBox.Show(
 							StringTable.GetString474(),

@@ -246,11 +246,11 @@ namespace EntryManager {
                 // same column order as the append is kept.
                 var content = new System.Text.StringBuilder();
                 foreach (ListViewItem item in entryList.Items) {
-                    content = content.Append(item.SubItems[0].Text + StringTable.GetString183());
-                    content = content.Append(item.SubItems[1].Text + StringTable.GetString183());
-                    content = content.Append(item.SubItems[2].Text + StringTable.GetString183());
-                    content = content.Append(item.SubItems[3].Text + StringTable.GetString183());
-                    content = content.Append(StringTable.GetString184());
+                    content.Append(item.SubItems[0].Text + StringTable.GetString183());
+                    content.Append(item.SubItems[1].Text + StringTable.GetString183());
+                    content.Append(item.SubItems[2].Text + StringTable.GetString183());
+                    content.Append(item.SubItems[3].Text + StringTable.GetString183());
+                    content.Append(StringTable.GetString184());
                 }
                 File.WriteAllText(AppPaths.DataDirectory + StringTable.GetString191(), content.ToString());
             }
