@@ -13,16 +13,15 @@ namespace EntryManager {
             // required.
             if (args.Length > 0) {
                 if (Validator.Validate()) {
-                    Form mainForm = null;
-                    mainForm = new MainForm();
+                    Form mainForm = new MainForm();
                     mainForm.Show();
                     // Run without a form keeps the message loop going after the main form closes,
                     // until Application.Exit is called.
                     Application.Run();
                 }
             } else {
-                bool createdNew = false;
-                System.String mutexName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
+                bool createdNew;
+                string mutexName = System.Reflection.Assembly.GetExecutingAssembly().GetName().Name;
                 // The mutex is named after the assembly and is owned on creation. A false
                 // createdNew means another instance already holds it, so this one shows a message
                 // and ends.
@@ -43,12 +42,11 @@ namespace EntryManager {
                         splash.Update();
 
                         if (Validator.Validate()) {
-                            Form mainForm = null;
                             // Keeps the splash on screen two more seconds after validation
                             // succeeds.
                             System.Threading.Thread.Sleep(2000);
                             splash.Close();
-                            mainForm = new MainForm();
+                            Form mainForm = new MainForm();
                             mainForm.Show();
                             Application.Run();
                         }

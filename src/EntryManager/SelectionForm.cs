@@ -148,7 +148,6 @@ namespace EntryManager
 						{
 
 							int index = 0;
-							int tmp_num;
 							bool exists = false;
 
 							//確認してlistに加える
@@ -162,8 +161,7 @@ namespace EntryManager
 									MessageBox.Show(url + StringTable.GetString62());
 									exists = true;
 								}
-								tmp_num = index;
-								index = tmp_num + 1; //数値を+1する
+								index++; //数値を+1する
 							}
 
 							//listにaddしていなければ追加
