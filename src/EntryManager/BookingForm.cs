@@ -514,11 +514,9 @@ namespace EntryManager
 
 				// A time at or before the current minute is rejected. At 15:07, an entry of 3:07
 				// PM fails and 3:08 PM passes.
-				if ((hour == currentHour) || (hour < currentHour))
+				if (hour <= currentHour)
 				{
-					if ((hour == currentHour && minute <= currentMinute) ||
-						(hour == currentHour && minute < currentMinute) ||
-						(hour < currentHour))
+					if ((hour == currentHour && minute <= currentMinute) || hour < currentHour)
 					{
 						MessageBox.Show(
 							StringTable.GetString474(),
